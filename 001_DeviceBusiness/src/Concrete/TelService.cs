@@ -1,0 +1,14 @@
+using Device.Business.Abstract;
+using Device.DataAccessLayer.Context;
+
+namespace Device.Business.Concrete
+{
+    public partial class TelService:ITelService
+    {
+        /// <summary>
+        /// Public field holding the shared database context; this class's other operations rely on
+        /// it.
+        /// </summary>
+        public DeviceDatabaseContext _deviceDatabaseContext;
+    }
+}
