@@ -11,7 +11,16 @@ namespace Management.Business.Concrete
         public ManagementDatabaseContext _managementDatabaseContext;
         public int AddEmployee(EmployeeAddDTO employee)
         {
-            _managementDatabaseContext.Add(employee);//EF
+            _managementDatabaseContext.Add(new Employee
+            {
+                EmployeeFirstName = employee.EmployeeFirstName,
+                EmployeeLastName = employee.EmployeeLastName,
+                EmployeePhoneNumber = employee.EmployeePhoneNumber,
+                EmployeeMail = employee.EmployeeMail,
+                EmployeeUserName = employee.EmployeeUserName,
+                EmployeePassword = employee.EmployeePassword,
+                EmployeePosition = employee.EmployeePosition
+            });//EF
             _managementDatabaseContext.SaveChanges();
             return 1;
         }

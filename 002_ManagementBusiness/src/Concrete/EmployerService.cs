@@ -1,6 +1,7 @@
 using Management.Business.Abstract;
 using Management.DataAccessLayer.Context;
 using Management.DataAccessLayer.DataTransferObject.EmployerDTO;
+using Management.DataAccessLayer.Entity;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -11,7 +12,11 @@ namespace Management.Business.Concrete
         public ManagementDatabaseContext _managementDatabaseContext;
         public int AddEmployer(EmployerAddDTO employer)
         {
-            _managementDatabaseContext.Add(employer);
+            _managementDatabaseContext.Add(new Employer
+            {
+                EmployerName = employer.EmployerName,
+                EmployerPhoneNumber = employer.EmployerPhoneNumber
+            });
             _managementDatabaseContext.SaveChanges();
             return 1;
         }
