@@ -10,8 +10,8 @@ public class DeviceTests
     {
         new DeviceDatabaseContext().Database.EnsureDeleted();
         var s = new TelService { _deviceDatabaseContext = new DeviceDatabaseContext() };
-        Assert.Equal(1, s.AddTel(new TelAddDTO { Brand = "a" }));
-        s.AddTel(new TelAddDTO { Brand = "b" });
+        Assert.Equal(1, s.AddTel(new TelAddDTO()));
+        s.AddTel(new TelAddDTO());
         Assert.Equal(1, s.UpdateTel(new TelUpdateDTO { Id = 1, Brand = "c" }));
         Assert.Equal(1, s.DeleteTel(2));
         Assert.Equal(0, s.DeleteTel(2));
@@ -22,8 +22,8 @@ public class DeviceTests
     {
         new DeviceDatabaseContext().Database.EnsureDeleted();
         var s = new TvService { _deviceDatabaseContext = new DeviceDatabaseContext() };
-        Assert.Equal(1, s.AddTv(new TvAddDTO { Brand = "a" }));
-        s.AddTv(new TvAddDTO { Brand = "b" });
+        Assert.Equal(1, s.AddTv(new TvAddDTO()));
+        s.AddTv(new TvAddDTO());
         Assert.Equal(1, s.UpdateTv(new TvUpdateDTO { Id = 1, Brand = "c" }));
         Assert.Equal(1, s.DeleteTv(2));
         Assert.Equal(0, s.UpdateTv(new TvUpdateDTO { Id = 2 }));

@@ -10,8 +10,8 @@ public class ManagementTests
     {
         new ManagementDatabaseContext().Database.EnsureDeleted();
         var s = new EmployeeService { _managementDatabaseContext = new ManagementDatabaseContext() };
-        Assert.Equal(1, s.AddEmployee(new EmployeeAddDTO { EmployeeFirstName = "a", EmployeePhoneNumber = "p", EmployeeMail = "m", EmployeeUserName = "u", EmployeePassword = "w", EmployeePosition = "o" }));
-        s.AddEmployee(new EmployeeAddDTO { EmployeeFirstName = "b" });
+        Assert.Equal(1, s.AddEmployee(new EmployeeAddDTO { EmployeePhoneNumber = "p", EmployeeMail = "m", EmployeeUserName = "u", EmployeePassword = "w", EmployeePosition = "o" }));
+        s.AddEmployee(new EmployeeAddDTO());
         Assert.Equal(1, s.UpdateEmployee(new EmployeeUpdateDTO { Id = 1, EmployeeFirstName = "f", EmployeeLastName = "l" }));
         Assert.Equal(1, s.DeleteEmployee(2));
         Assert.Equal(0, s.DeleteEmployee(2));
@@ -23,8 +23,8 @@ public class ManagementTests
     {
         new ManagementDatabaseContext().Database.EnsureDeleted();
         var s = new EmployerService { _managementDatabaseContext = new ManagementDatabaseContext() };
-        Assert.Equal(1, s.AddEmployer(new EmployerAddDTO { EmployerName = "a", EmployerPhoneNumber = "1" }));
-        s.AddEmployer(new EmployerAddDTO { EmployerName = "b" });
+        Assert.Equal(1, s.AddEmployer(new EmployerAddDTO()));
+        s.AddEmployer(new EmployerAddDTO());
         Assert.Equal(1, s.UpdateEmployer(new EmployerUpdateDTO { Id = 1, EmployerName = "c", EmployerPhoneNumber = "2" }));
         Assert.Equal(1, s.DeleteEmployer(2));
         Assert.Equal(0, s.UpdateEmployer(new EmployerUpdateDTO { Id = 2 }));

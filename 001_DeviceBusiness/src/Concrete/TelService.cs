@@ -20,7 +20,6 @@ namespace Device.Business.Concrete
             _deviceDatabaseContext.SaveChanges();
             return 1;
         }
-
         public int DeleteTel(int Id)
         {
             var Tel = _deviceDatabaseContext.Tel.Find(Id);
@@ -32,12 +31,10 @@ namespace Device.Business.Concrete
             }
             return 0;
         }
-
         public List<TelListDTO> ListTel()
         {
             return _deviceDatabaseContext.Tel.Select(x => new TelListDTO() { Brand = x.Brand }).ToList();
         }
-
         public int UpdateTel(TelUpdateDTO tel)
         {
             var Tel = _deviceDatabaseContext.Tel.Find(tel.Id);

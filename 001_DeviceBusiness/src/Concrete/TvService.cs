@@ -20,7 +20,6 @@ namespace Device.Business.Concrete
             _deviceDatabaseContext.SaveChanges();
             return 1;
         }
-
         public int DeleteTv(int Id)
         {
             var Tv = _deviceDatabaseContext.Tv.Find(Id);
@@ -32,12 +31,10 @@ namespace Device.Business.Concrete
             }
             return 0;
         }
-
         public List<TvListDTO> ListTv()
         {
             return _deviceDatabaseContext.Tv.Select(x => new TvListDTO() { Brand = x.Brand }).ToList();
         }
-
         public int UpdateTv(TvUpdateDTO tv)
         {
             var Tv = _deviceDatabaseContext.Tv.Find(tv.Id);
