@@ -16,7 +16,8 @@ public class ManagementTests
         Assert.Equal(1, s.DeleteEmployee(2));
         Assert.Equal(0, s.DeleteEmployee(2));
         var e = Assert.Single(s.ListEmployee());
-        Assert.Equal("f l p m u w o", string.Join(" ", e.EmployeeGetFirstName, e.EmployeeGetLastName, e.EmployeeGetPhoneNumber, e.EmployeeGetMail, e.EmployeeGetUserName, e.EmployeeGetPassword, e.EmployeeGetPosition));
+        Assert.Equal("f l p m u o", string.Join(" ", e.EmployeeGetFirstName, e.EmployeeGetLastName, e.EmployeeGetPhoneNumber, e.EmployeeGetMail, e.EmployeeGetUserName, e.EmployeeGetPosition));
+        Assert.Null(e.EmployeeGetPassword);
     }
     [Fact]
     public void Employers()

@@ -49,7 +49,6 @@ namespace Management.Business.Concrete
                 EmployeeGetPhoneNumber = x.EmployeePhoneNumber,
                 EmployeeGetMail = x.EmployeeMail,
                 EmployeeGetUserName = x.EmployeeUserName,
-                EmployeeGetPassword = x.EmployeePassword,
                 EmployeeGetPosition = x.EmployeePosition
 
             }).ToList();
